@@ -111,10 +111,10 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
 
   public const int DirectShapeCreationModeFieldNumber = 5;
   /// <summary>
-  /// SatBrep is the proto default. Every default check below compares against it, so changing the
+  /// OneElement is the proto default. Every default check below compares against it, so changing the
   /// default changes what is written and hashed.
   /// </summary>
-  private global::GrpcConnectors.Generated.DirectShapeCreationMode directShapeCreationMode_ = global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep;
+  private global::GrpcConnectors.Generated.DirectShapeCreationMode directShapeCreationMode_ = global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -173,7 +173,7 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
     if (AtfzFileName.Length != 0) hash ^= AtfzFileName.GetHashCode();
     if (TemplateFileName.Length != 0) hash ^= TemplateFileName.GetHashCode();
     if (UseMetricUnits != false) hash ^= UseMetricUnits.GetHashCode();
-    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) hash ^= DirectShapeCreationMode.GetHashCode();
+    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) hash ^= DirectShapeCreationMode.GetHashCode();
     if (MarkerGuid.Length != 0) hash ^= MarkerGuid.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -199,7 +199,7 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    // Fields equal to their default (empty string, false, SatBrep) are skipped. This keeps the
+    // Fields equal to their default (empty string, false, OneElement) are skipped. This keeps the
     // message compact, and an all-default message serializes to zero bytes.
     if (RevitFileName.Length != 0) {
       // Each tag is (field number << 3) | wire type. Field 1 with wire type 2 (length-delimited)
@@ -221,9 +221,9 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
       output.WriteRawTag(32);
       output.WriteBool(UseMetricUnits);
     }
-    // Enum 5 (tag 40) is a varint, and SatBrep is the default, so it never reaches the wire. A
-    // reader cannot tell an explicit SatBrep from a field that was never set.
-    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) {
+    // Enum 5 (tag 40) is a varint, and OneElement is the default, so it never reaches the wire. A
+    // reader cannot tell an explicit OneElement from a field that was never set.
+    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) {
       output.WriteRawTag(40);
       output.WriteEnum((int) DirectShapeCreationMode);
     }
@@ -255,7 +255,7 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
       // One tag byte plus one varint byte, since true always encodes as the single byte 1.
       size += 1 + 1;
     }
-    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) {
+    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) {
       // ComputeEnumSize counts the varint of the raw int. A negative value would cost 10 bytes, so
       // this cannot be assumed to be 1.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DirectShapeCreationMode);
@@ -277,7 +277,7 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
       return;
     }
     // Only non-default values from the source overwrite this message. A field therefore cannot be
-    // reset to "", false or SatBrep through MergeFrom.
+    // reset to "", false or OneElement through MergeFrom.
     if (other.RevitFileName.Length != 0) {
       RevitFileName = other.RevitFileName;
     }
@@ -290,7 +290,7 @@ public sealed class CreateRvtFileArg : pb::IMessage<CreateRvtFileArg>, pb::IBuff
     if (other.UseMetricUnits != false) {
       UseMetricUnits = other.UseMetricUnits;
     }
-    if (other.DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) {
+    if (other.DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) {
       DirectShapeCreationMode = other.DirectShapeCreationMode;
     }
     if (other.MarkerGuid.Length != 0) {
@@ -426,9 +426,9 @@ public sealed class UpdateRvtFileArg : pb::IMessage<UpdateRvtFileArg>, pb::IBuff
 
   public const int DirectShapeCreationModeFieldNumber = 3;
   /// <summary>
-  /// SatBrep is the default here too, so it is omitted on the wire and ignored by MergeFrom.
+  /// OneElement is the default here too, so it is omitted on the wire and ignored by MergeFrom.
   /// </summary>
-  private global::GrpcConnectors.Generated.DirectShapeCreationMode directShapeCreationMode_ = global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep;
+  private global::GrpcConnectors.Generated.DirectShapeCreationMode directShapeCreationMode_ = global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -479,7 +479,7 @@ public sealed class UpdateRvtFileArg : pb::IMessage<UpdateRvtFileArg>, pb::IBuff
     int hash = 1;
     if (RevitFileName.Length != 0) hash ^= RevitFileName.GetHashCode();
     if (AtfzFileName.Length != 0) hash ^= AtfzFileName.GetHashCode();
-    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) hash ^= DirectShapeCreationMode.GetHashCode();
+    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) hash ^= DirectShapeCreationMode.GetHashCode();
     if (MarkerGuid.Length != 0) hash ^= MarkerGuid.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -512,7 +512,7 @@ public sealed class UpdateRvtFileArg : pb::IMessage<UpdateRvtFileArg>, pb::IBuff
     // Here the enum is field 3, so its tag is 24 (3 << 3 | 0), not the 40 used in
     // CreateRvtFileArg. The two messages share field names but not numbers, so their bytes are not
     // interchangeable.
-    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) {
+    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) {
       output.WriteRawTag(24);
       output.WriteEnum((int) DirectShapeCreationMode);
     }
@@ -537,7 +537,7 @@ public sealed class UpdateRvtFileArg : pb::IMessage<UpdateRvtFileArg>, pb::IBuff
     if (AtfzFileName.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(AtfzFileName);
     }
-    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) {
+    if (DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DirectShapeCreationMode);
     }
     if (MarkerGuid.Length != 0) {
@@ -561,7 +561,7 @@ public sealed class UpdateRvtFileArg : pb::IMessage<UpdateRvtFileArg>, pb::IBuff
     if (other.AtfzFileName.Length != 0) {
       AtfzFileName = other.AtfzFileName;
     }
-    if (other.DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.SatBrep) {
+    if (other.DirectShapeCreationMode != global::GrpcConnectors.Generated.DirectShapeCreationMode.OneElement) {
       DirectShapeCreationMode = other.DirectShapeCreationMode;
     }
     if (other.MarkerGuid.Length != 0) {
